@@ -1,0 +1,16 @@
+using UnityEngine;
+
+public partial class music : MonoBehaviour
+{
+    void Awake()
+    {
+        GameObject.DontDestroyOnLoad(gameObject);
+		// Marked persistent before the check, so a duplicate is destroyed after surviving the
+		// load.
+		if (instance == null)
+			  instance = this;
+        else
+              Destroy(gameObject);
+		
+    }			
+}
