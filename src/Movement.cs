@@ -1,6 +1,8 @@
 using UnityEngine;
 
 public partial class Movement : MonoBehaviour {
+	public Rigidbody rb;
+
 	/// <summary>
 	/// Runs on the physics step; Time.deltaTime here is the fixed step, so 450 * 0.02 gives a push
 	/// of 9 each step.

@@ -2,6 +2,8 @@ using UnityEngine;
 
 public partial class music : MonoBehaviour
 {
+    public static music instance;
+
     void Awake()
     {
         GameObject.DontDestroyOnLoad(gameObject);
