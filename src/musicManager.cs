@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public partial class music : MonoBehaviour
+public class music : MonoBehaviour
 {
     public static music instance;
 
